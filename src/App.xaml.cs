@@ -1,0 +1,8 @@
+namespace ExpanderSample
+{
+    using System.Windows;
+
+    public partial class App : Application
+    {
+    }
+}
